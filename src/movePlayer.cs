@@ -9,9 +9,9 @@ public class movePlayer : MonoBehaviour
     private int count;
 
     void Awake()
-    {playerRigidBody2D = (Rigidbody2D)GetComponent(typeof(Rigidbody2D));
-        playerAnim = (Animator)GetComponent(typeof(Animator));
-        playerSpriteImage = (SpriteRenderer) GetComponent(typeof(SpriteRenderer));}
+    {playerRigidBody2D = GetComponent<Rigidbody2D>();
+        playerAnim = GetComponent<Animator>();
+        playerSpriteImage = GetComponent<SpriteRenderer>();}
 
     // Update is called once per frame
     void Update()
