@@ -11,8 +11,7 @@ public void SendMessage(string name,object value=null){foreach(var c in parts.Fi
 var m=c.GetType().GetMethod(name,BindingFlags.Instance|BindingFlags.Public|BindingFlags.NonPublic);
 m?.Invoke(c,m.GetParameters().Length>0?new[]{value}:null);}}}
 public class Component:Object{public GameObject gameObject; public Transform transform=>gameObject.transform;
-public Component GetComponent(Type type)=>gameObject.parts.Find(type.IsInstanceOfType);
-public T GetComponent<T>()where T:Component=>(T)GetComponent(typeof(T));}
+public T GetComponent<T>()where T:Component=>(T)gameObject.parts.Find(p=>p is T);}
 public class MonoBehaviour:Component{}
 public class Transform:Component{public Vector3 position;
 public void Translate(Vector3 v){position=new Vector3(position.x+v.x,position.y+v.y,position.z+v.z);}}
